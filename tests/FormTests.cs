@@ -30,7 +30,7 @@ namespace Best_Url_Shortener.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 200 };
             timer.Tick += (s, e) =>
             {
-                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => f != form).ToList())
+                foreach (var box in Application.OpenForms.Cast<Form>().Where(f => !(f is Form1)).ToList())
                 {
                     boxes.Add(box.Text);
                     box.Close();
