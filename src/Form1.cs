@@ -25,6 +25,7 @@ namespace Best_Url_Shortener
                 string input;
                 var sr = new StreamReader(hwresp.GetResponseStream());
                 input = sr.ReadToEnd();
+                sr.Close();
                 // The whole response body is shown unchanged as the short address.
                 TextBox2.Text = input;
             }

@@ -63,6 +63,25 @@ namespace Best_Url_Shortener.Tests
         }
 
         [Fact]
+        public void EnterShortensEachLongAddress()
+        {
+            OnSta(() =>
+            {
+                var form = ShowForm(new List<string>());
+                var shortUrls = new[] { "http://example.org/a?x=1", "http://example.org/a?x=1&y=2", "http://example.org/b" }
+                    .Select(address =>
+                    {
+                        form.TextBox1.Text = address;
+                        form.AcceptButton.PerformClick();
+                        return form.TextBox2.Text;
+                    }).ToList();
+                Assert.All(shortUrls, shortUrl => Assert.StartsWith("http://shortlinks.example/", shortUrl));
+                Assert.Equal(3, shortUrls.Distinct().Count());
+                form.Close();
+            });
+        }
+
+        [Fact]
         public void CopyPutsTheShortUrlOnTheClipboard()
         {
             OnSta(() =>
