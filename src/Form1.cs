@@ -21,13 +21,20 @@ namespace Best_Url_Shortener
                 // Escaping the long address keeps any '&', '?' or '#' it contains inside the url
                 // parameter instead of splitting the query string.
                 var wr = (HttpWebRequest)WebRequest.Create("http://shortlinks.example/api.php?url=" + Uri.EscapeDataString(TextBox1.Text));
-                var hwresp = (HttpWebResponse)wr.GetResponse();
-                string input;
-                var sr = new StreamReader(hwresp.GetResponseStream());
-                input = sr.ReadToEnd();
-                sr.Close();
-                // The whole response body is shown unchanged as the short address.
-                TextBox2.Text = input;
+                try
+                {
+                    var hwresp = (HttpWebResponse)wr.GetResponse();
+                    string input;
+                    var sr = new StreamReader(hwresp.GetResponseStream());
+                    input = sr.ReadToEnd();
+                    sr.Close();
+                    // The whole response body is shown unchanged as the short address.
+                    TextBox2.Text = input;
+                }
+                catch (WebException ex)
+                {
+                    Interaction.MsgBox("Unable To Shorten The Url: " + ex.Message, MsgBoxStyle.Critical);
+                }
             }
             else
             {
@@ -41,6 +48,11 @@ namespace Best_Url_Shortener
 
         private void Button2_Click(object sender, EventArgs e)
         {
+            if (TextBox2.Text.Length == 0)
+            {
+                Interaction.MsgBox("There Is No Short Url To Copy", MsgBoxStyle.Exclamation);
+                return;
+            }
             Clipboard.SetText(TextBox2.Text);
             Interaction.MsgBox("Sucessfully Copied To Clipboard", MsgBoxStyle.OkOnly);
         }

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -67,7 +68,8 @@ namespace Best_Url_Shortener.Tests
         {
             OnSta(() =>
             {
-                var form = ShowForm(new List<string>());
+                var boxes = new List<string>();
+                var form = ShowForm(boxes);
                 var shortUrls = new[] { "http://example.org/a?x=1", "http://example.org/a?x=1&y=2", "http://example.org/b" }
                     .Select(address =>
                     {
@@ -77,6 +79,11 @@ namespace Best_Url_Shortener.Tests
                     }).ToList();
                 Assert.All(shortUrls, shortUrl => Assert.StartsWith("http://shortlinks.example/", shortUrl));
                 Assert.Equal(3, shortUrls.Distinct().Count());
+                var proxy = WebRequest.DefaultWebProxy;
+                WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+                try { form.AcceptButton.PerformClick(); }
+                finally { WebRequest.DefaultWebProxy = proxy; }
+                Assert.Single(boxes);
                 form.Close();
             });
         }
@@ -90,8 +97,10 @@ namespace Best_Url_Shortener.Tests
                 var form = ShowForm(boxes);
                 form.TextBox2.Text = "http://shortlinks.example/1";
                 form.Button2.PerformClick();
+                form.TextBox2.Text = "";
+                form.Button2.PerformClick();
                 Assert.Equal("http://shortlinks.example/1", Clipboard.GetText());
-                Assert.Single(boxes);
+                Assert.Equal(2, boxes.Count);
                 form.Close();
             });
         }
