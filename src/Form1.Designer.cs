@@ -349,7 +349,7 @@ namespace Best_Url_Shortener
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                System.EventHandler value_Click = this.Button3_Click_1;
+                System.EventHandler value_Click = this.Button3_Click;
                 if (_Button3 != null)
                 {
                     _Button3.Click -= value_Click;

@@ -20,13 +20,12 @@ namespace Best_Url_Shortener
             {
                 // Escaping the long address keeps any '&', '?' or '#' it contains inside the url
                 // parameter instead of splitting the query string.
-                var wr = (HttpWebRequest)WebRequest.Create("http://shortlinks.example/api.php?url=" + Uri.EscapeDataString(TextBox1.Text));
+                var wr = WebRequest.Create("http://shortlinks.example/api.php?url=" + Uri.EscapeDataString(TextBox1.Text));
                 try
                 {
-                    var hwresp = (HttpWebResponse)wr.GetResponse();
-                    string input;
+                    var hwresp = wr.GetResponse();
                     var sr = new StreamReader(hwresp.GetResponseStream());
-                    input = sr.ReadToEnd();
+                    string input = sr.ReadToEnd();
                     sr.Close();
                     // The whole response body is shown unchanged as the short address.
                     TextBox2.Text = input;
@@ -63,7 +62,7 @@ namespace Best_Url_Shortener
             {
                 VisitLink();
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBox.Show("Unable to open link that was clicked.");
             }
@@ -79,7 +78,7 @@ namespace Best_Url_Shortener
             System.Diagnostics.Process.Start("http://shortlinks.example/");
         }
 
-        private void Button3_Click_1(object sender, EventArgs e)
+        private void Button3_Click(object sender, EventArgs e)
         {
             TextBox1.Text = "";
             TextBox2.Text = "";
