@@ -7,10 +7,6 @@ using System.Resources;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-// NOTE: This file is auto-generated; do not modify it directly. To make changes,
-// or if you encounter build errors in this file, go to the Project Designer
-// (go to Project Properties or double-click the My Project node in
-// Solution Explorer), and make changes on the Application tab.
 namespace Best_Url_Shortener.My
 {
     // NOTE: This file is auto-generated; do not modify it directly. To make changes,
@@ -51,7 +47,7 @@ namespace Best_Url_Shortener.My
         [DebuggerStepThrough()]
         protected override void OnCreateMainForm()
         {
-            MainForm = (System.Windows.Forms.Form)MyProject.Forms.Form1;
+            MainForm = MyProject.Forms.Form1;
         }
     }
 }

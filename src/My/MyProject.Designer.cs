@@ -74,7 +74,7 @@ namespace Best_Url_Shortener.My
             {
                 get
                 {
-                    m_Form1 = (Form1)Create__Instance__<Form1>(m_Form1);
+                    m_Form1 = Create__Instance__<Form1>(m_Form1);
                     return m_Form1;
                 }
 
@@ -127,7 +127,7 @@ namespace Best_Url_Shortener.My
                 {
                     if (m_FormBeingCreated is object)
                     {
-                        if (m_FormBeingCreated.ContainsKey((object)typeof(T)))
+                        if (m_FormBeingCreated.ContainsKey(typeof(T)))
                         {
                             throw new System.InvalidOperationException(Utils.GetResourceString("WinForms_RecursiveFormCreate"));
                         }
@@ -139,7 +139,7 @@ namespace Best_Url_Shortener.My
 
                     bool SetProjectError(System.Exception exception) { Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(exception); return true; }
 
-                    m_FormBeingCreated.Add((object)typeof(T), (object)null);
+                    m_FormBeingCreated.Add(typeof(T), null);
                     try
                     {
                         try
@@ -153,7 +153,7 @@ namespace Best_Url_Shortener.My
                     }
                     finally
                     {
-                        m_FormBeingCreated.Remove((object)typeof(T));
+                        m_FormBeingCreated.Remove(typeof(T));
                     }
                 }
 
